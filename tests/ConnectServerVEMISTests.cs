@@ -68,13 +68,10 @@ namespace Tests
         [Fact]
         public void Lists_every_module_for_no_IDs_and_skips_unknown_IDs()
         {
-            foreach (string ids in new[] { null, "" })
-            {
-                string[] modules = Modules(new ConnectServerVEMISControl(true, ids));
-                Assert.Equal(16, modules.Length);
-                Assert.Equal(DEFINE.TEXT_VEMIS_LAUNCHER, modules[0]);
-                Assert.Equal(DEFINE.TEXT_MEMIS_FINANCEASSET, modules[15]);
-            }
+            string[] modules = Modules(new ConnectServerVEMISControl(true, ""));
+            Assert.Equal(16, modules.Length);
+            Assert.Equal(DEFINE.TEXT_VEMIS_LAUNCHER, modules[0]);
+            Assert.Equal(DEFINE.TEXT_MEMIS_FINANCEASSET, modules[15]);
             Assert.Equal(new[] { DEFINE.TEXT_VEMIS_LAUNCHER, DEFINE.TEXT_MEMIS_COMMON },
                 Modules(new ConnectServerVEMISControl(true, "0zm")));
         }

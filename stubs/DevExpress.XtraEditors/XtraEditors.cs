@@ -37,20 +37,11 @@ namespace DevExpress.XtraEditors.Controls
     {
         public EditorButton(ButtonPredefines kind)
         {
-            Kind = kind;
         }
-
-        public ButtonPredefines Kind { get; private set; }
     }
 
     public class ButtonPressedEventArgs : EventArgs
     {
-        public ButtonPressedEventArgs(EditorButton button)
-        {
-            Button = button;
-        }
-
-        public EditorButton Button { get; private set; }
     }
 
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
@@ -158,7 +149,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnDropDown(e);
             if (ButtonClick != null)
-                ButtonClick(this, new ButtonPressedEventArgs(Properties.Buttons.Count > 0 ? Properties.Buttons[0] : null));
+                ButtonClick(this, new ButtonPressedEventArgs());
         }
     }
 

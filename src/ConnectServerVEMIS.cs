@@ -339,7 +339,7 @@ namespace ConnectServerVEMIS
 
             try
             {
-                DatabaseTransport.ObjectToFile(StringConnect, DEFINE.FOLDER + FileName);
+                returnValue = DatabaseTransport.ObjectToFile(StringConnect, DEFINE.FOLDER + FileName);
 
             }
             catch
@@ -380,10 +380,9 @@ namespace ConnectServerVEMIS
                 for (int i = 0; i < ds.Rows.Count; i++)
                 {
                     string sss = ds.Rows[i]["ServerName"].ToString();
-                    // A default instance has an empty InstanceName, which gives a trailing
-                    // backslash such as "PC01\".
-                    sss += "\\";
-                    sss += ds.Rows[i]["InstanceName"].ToString();
+                    // A default instance has an empty InstanceName and is named by its server alone.
+                    if (ds.Rows[i]["InstanceName"].ToString() != "")
+                        sss += "\\" + ds.Rows[i]["InstanceName"].ToString();
 
                     _lsServerInstance.Add(sss);
                 }

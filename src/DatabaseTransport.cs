@@ -33,9 +33,8 @@ namespace ConnectServerVEMIS
 
                 byte[] buffer = stream.ToArray();
 
-                FileStream filestrem = new FileStream(_FileName, FileMode.Create, FileAccess.Write);
-                filestrem.Write(buffer.ToArray(), 0, buffer.Length);
-                filestrem.Close();
+                using (FileStream filestrem = new FileStream(_FileName, FileMode.Create, FileAccess.Write))
+                    filestrem.Write(buffer.ToArray(), 0, buffer.Length);
                 stream.Close();
                 stream.Dispose();
                 stream = null;
@@ -59,16 +58,15 @@ namespace ConnectServerVEMIS
         {
             try
             {
-                FileStream filestream = new FileStream(_FileName, FileMode.Open, FileAccess.Read);
-                BinaryReader reader = new BinaryReader(filestream);
-                // The length is read separately from the open stream and cast to int, so the whole
-                // file is read in one call.
-                long numBytes = new FileInfo(_FileName).Length;
-                byte[] buffer = reader.ReadBytes((int)numBytes);
-                filestream.Close();
-                filestream.Dispose();
-                filestream = null;
-                reader.Close(); //Đóng tệp
+                byte[] buffer;
+                using (FileStream filestream = new FileStream(_FileName, FileMode.Open, FileAccess.Read))
+                using (BinaryReader reader = new BinaryReader(filestream))
+                {
+                    // The length is read separately from the open stream and cast to int, so the whole
+                    // file is read in one call.
+                    long numBytes = new FileInfo(_FileName).Length;
+                    buffer = reader.ReadBytes((int)numBytes);
+                } //Đóng tệp
 
                 var stream = new MemoryStream(buffer);// Chuyển chuỗi byy thành stream
                 var formatter = new BinaryFormatter(); //Hỗ trợ chuyển đổi

@@ -137,24 +137,24 @@ namespace ConnectServerVEMIS
             // writes that one file twice with the same content.
             MAP = new List<MapDatabaseName>();
             MAP.AddRange(new MapDatabaseName[] {
-                new MapDatabaseName("Phân quyền (V.EMIS.Launcher)","VEMIS_Launcher","Con_VEMIS_Launcher.obj","0"),     
-                new MapDatabaseName("Hệ thống (V.EMIS.System)","VEMIS_Common","Con_VEMIS_Common.obj","1"),       
-                new MapDatabaseName("Quản lý học sinh (V.EMIS.Student)","VEMIS_Student","Con_VEMIS_Student.obj","2"),  
-                new MapDatabaseName("Quản lý sổ điểm (V.EMIS.Marks)","VEMIS_Student","Con_VEMIS_Student.obj","3"),
-                new MapDatabaseName("Tài chính - Tài sản (V.EMIS.Finance&Asset)","VEMIS_FinanceAsset","Con_VEMIS_FinanceAsset.obj","4"),
-                new MapDatabaseName("Quản lý thư viện (V.EMIS.Library)","VEMIS_Library","Con_VEMIS_Library.obj","5"),
-                new MapDatabaseName("Quản lý thiết bị (V.EMIS.Equipment)","VEMIS_Equipment","Con_VEMIS_Equipment.obj","6"),
-                new MapDatabaseName("Thời khóa biểu và theo dõi công tác (V.EMIS.Timetable)","VEMIS_Timetable","Con_VEMIS_Timetable.obj","7"),
-                new MapDatabaseName("Theo dõi đánh giá (V.EMIS.M&E)","VEMIS_MnE","Con_VEMIS_MnE.obj","8"),
+                new MapDatabaseName(DEFINE.TEXT_VEMIS_LAUNCHER, DEFINE.NAME_VEMIS_LAUNCHER, DEFINE.FILE_VEMIS_LAUNCHER, DEFINE.ID_VEMIS_LAUNCHER),
+                new MapDatabaseName(DEFINE.TEXT_VEMIS_COMMON, DEFINE.NAME_VEMIS_COMMON, DEFINE.FILE_VEMIS_COMMON, DEFINE.ID_VEMIS_COMMON),
+                new MapDatabaseName(DEFINE.TEXT_VEMIS_STUDENT, DEFINE.NAME_VEMIS_STUDENT, DEFINE.FILE_VEMIS_STUDENT, DEFINE.ID_VEMIS_STUDENT),
+                new MapDatabaseName(DEFINE.TEXT_VEMIS_MARKS, DEFINE.NAME_VEMIS_MARKS, DEFINE.FILE_VEMIS_MARKS, DEFINE.ID_VEMIS_MARKS),
+                new MapDatabaseName(DEFINE.TEXT_VEMIS_FINANCEASSET, DEFINE.NAME_VEMIS_FINANCEASSET, DEFINE.FILE_VEMIS_FINANCEASSET, DEFINE.ID_VEMIS_FINANCEASSET),
+                new MapDatabaseName(DEFINE.TEXT_VEMIS_LIBRARY, DEFINE.NAME_VEMIS_LIBRARY, DEFINE.FILE_VEMIS_LIBRARY, DEFINE.ID_VEMIS_LIBRARY),
+                new MapDatabaseName(DEFINE.TEXT_VEMIS_EQUIPMENT, DEFINE.NAME_VEMIS_EQUIPMENT, DEFINE.FILE_VEMIS_EQUIPMENT, DEFINE.ID_VEMIS_EQUIPMENT),
+                new MapDatabaseName(DEFINE.TEXT_VEMIS_TEACHING, DEFINE.NAME_VEMIS_TEACHING, DEFINE.FILE_VEMIS_TEACHING, DEFINE.ID_VEMIS_TEACHING),
+                new MapDatabaseName(DEFINE.TEXT_VEMIS_MnE, DEFINE.NAME_VEMIS_MnE, DEFINE.FILE_VEMIS_MnE, DEFINE.ID_VEMIS_MnE),
 
-                new MapDatabaseName("Hệ thống(BD.EMIS.System)","BDEMIS_Common","Con_BDEMIS_Common.obj","a"),
-                new MapDatabaseName("Quản lý học sinh cấp Phòng/Sở (BD.EMIS.Student)","BDEMIS_Student","Con_BDEMIS_Student.obj","b"),
-                new MapDatabaseName("Tài chính - Tài sản (BD.EMIS.Finance&Asset)","BDEMIS_FinanceAsset","Con_BDEMIS_FinanceAsset.obj","c"),
-                new MapDatabaseName("Quản lý công tác thanh tra (V.EMIS.Inspection)","VEMIS_Inspection","Con_BDEMIS_Inspection.obj","d"),
+                new MapDatabaseName(DEFINE.TEXT_BDEMIS_COMMON, DEFINE.NAME_BDEMIS_COMMON, DEFINE.FILE_BDEMIS_COMMON, DEFINE.ID_BDEMIS_COMMON),
+                new MapDatabaseName(DEFINE.TEXT_BDEMIS_STUDENT, DEFINE.NAME_BDEMIS_STUDENT, DEFINE.FILE_BDEMIS_STUDENT, DEFINE.ID_BDEMIS_STUDENT),
+                new MapDatabaseName(DEFINE.TEXT_BDEMIS_FINANCEASSET, DEFINE.NAME_BDEMIS_FINANCEASSET, DEFINE.FILE_BDEMIS_FINANCEASSET, DEFINE.ID_BDEMIS_FINANCEASSET),
+                new MapDatabaseName(DEFINE.TEXT_BDEMIS_INSPECTION, DEFINE.NAME_BDEMIS_INSPECTION, DEFINE.FILE_BDEMIS_INSPECTION, DEFINE.ID_BDEMIS_INSPECTION),
 
-                new MapDatabaseName("Hệ thống (M.EMIS.System)","MEMIS_Common","Con_MEMIS_Common.obj","m"),
-                new MapDatabaseName("Quản lý học sinh cấp Bộ (M.EMIS.Student)","MEMIS_Student","Con_MEMIS_Student.obj","n"),
-                new MapDatabaseName("Tài chính - Tài sản (M.EMIS.Finance&Asset)","MEMIS_FinanceAsset","Con_MEMIS_FinanceAsset.obj","o")
+                new MapDatabaseName(DEFINE.TEXT_MEMIS_COMMON, DEFINE.NAME_MEMIS_COMMON, DEFINE.FILE_MEMIS_COMMON, DEFINE.ID_MEMIS_COMMON),
+                new MapDatabaseName(DEFINE.TEXT_MEMIS_STUDENT, DEFINE.NAME_MEMIS_STUDENT, DEFINE.FILE_MEMIS_STUDENT, DEFINE.ID_MEMIS_STUDENT),
+                new MapDatabaseName(DEFINE.TEXT_MEMIS_FINANCEASSET, DEFINE.NAME_MEMIS_FINANCEASSET, DEFINE.FILE_MEMIS_FINANCEASSET, DEFINE.ID_MEMIS_FINANCEASSET)
             });
             #endregion
 

@@ -379,19 +379,19 @@ namespace ConnectServerVEMIS
                 DataTable ds = SqlDataSourceEnumerator.Instance.GetDataSources();
                 for (int i = 0; i < ds.Rows.Count; i++)
                 {
-                    string sss = ds.Rows[i]["ServerName"].ToString();
+                    string serverInstance = ds.Rows[i]["ServerName"].ToString();
                     // A default instance has an empty InstanceName and is named by its server alone.
                     if (ds.Rows[i]["InstanceName"].ToString() != "")
-                        sss += "\\" + ds.Rows[i]["InstanceName"].ToString();
+                        serverInstance += "\\" + ds.Rows[i]["InstanceName"].ToString();
 
-                    _lsServerInstance.Add(sss);
+                    _lsServerInstance.Add(serverInstance);
                 }
             }
             comboBoxEdit_ServerName.Properties.Items.Clear();
 
             // The local Express entry is always first, and selecting index 0 puts it back in the
             // box after each search.
-            comboBoxEdit_ServerName.Properties.Items.Add("(local)\\SQLEXPRESS");
+            comboBoxEdit_ServerName.Properties.Items.Add(DEFINE.DEFAULT_SQL_INSTANCE);
             foreach (string s in _lsServerInstance)
             {
                 comboBoxEdit_ServerName.Properties.Items.Add(s);

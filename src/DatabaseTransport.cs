@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -33,8 +32,8 @@ namespace ConnectServerVEMIS
 
                 byte[] buffer = stream.ToArray();
 
-                using (FileStream filestrem = new FileStream(_FileName, FileMode.Create, FileAccess.Write))
-                    filestrem.Write(buffer.ToArray(), 0, buffer.Length);
+                using (FileStream filestream = new FileStream(_FileName, FileMode.Create, FileAccess.Write))
+                    filestream.Write(buffer, 0, buffer.Length);
                 stream.Close();
                 stream.Dispose();
                 stream = null;
@@ -76,8 +75,7 @@ namespace ConnectServerVEMIS
 
                 // Là phương thức hỗ trợ chuyển dữ liệu về dữ liệu chuẩn Binary
                 stream.Position = 0; //Cho biết dòng nào bắt đầu chuyển đổi
-                object _Origin = formatter.Deserialize(stream);
-                return _Origin;
+                return formatter.Deserialize(stream);
             }
             catch (Exception e)
             {
